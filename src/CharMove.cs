@@ -18,7 +18,7 @@ public class CharMove : MonoBehaviour
 
   private void OnJump()
   {
-    
+    if (_char.isGrounded) _char.Move(transform.up);
   }
 
   private void OnShoot()

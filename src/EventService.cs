@@ -1,0 +1,6 @@
+namespace CoreFPS;
+
+public static class EventService
+{
+  public static Action<string> Trigger = delegate { };
+}
